@@ -1,0 +1,26 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class BackgroundSound : MonoBehaviour
+{
+    public GameObject musicOff;
+
+    public BackgroundSound()
+    {
+    }
+
+    public virtual void Update()
+    {
+        var musicSetting = PlayerPrefs.GetString("Music On");
+        // Only the exact string "True" hides it; anything else, including an unset key, shows it.
+        if (musicSetting == "True")
+            musicOff.SetActive(false);
+        else
+            musicOff.SetActive(true);
+    }
+
+    public virtual void Main()
+    {
+    }
+}
