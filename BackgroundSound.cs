@@ -12,9 +12,8 @@ public class BackgroundSound : MonoBehaviour
 
     public virtual void Update()
     {
-        var musicSetting = PlayerPrefs.GetString("Music On");
         // Only the exact string "True" hides it; anything else, including an unset key, shows it.
-        if (musicSetting == "True")
+        if (PlayerPrefs.GetString("Music On") == "True")
             musicOff.SetActive(false);
         else
             musicOff.SetActive(true);
